@@ -1,0 +1,7 @@
+namespace HttpHandlerJavascript
+{
+    public partial class Default
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}
