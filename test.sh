@@ -1,5 +1,4 @@
 #!/usr/bin/env bash
-# Starts the site with run.sh, checks the page and the script it registers, stops what it started.
 cd "$(dirname "$0")"
 setsid bash run.sh > /tmp/cashform.log 2>&1 &
 site=$!
@@ -11,10 +10,8 @@ check() { local name=$1; shift; if "$@"; then pass=$((pass + 1)); else fail=$((f
 count() { curl -s $url/Cache.jsx | grep -c "alert('Hello from C#');"; }
 check "page has form1 with the Test button" grep -qzE '<form[^>]*id="form1".*<input[^>]*value="Test" onclick="test\(\)".*</form>' <<< "$page"
 check "page loads Cache.jsx" grep -q '<script src="Cache.jsx">' <<< "$page"
-before=$(count)
-check "Cache.jsx serves the script" test "$before" -ge 1
 curl -s $url/Default.aspx > /dev/null
-check "each page load appends the script" test "$(count)" -eq $((before + 1))
+check "Cache.jsx serves the script once" test "$(count)" = 1
 check "unregistered path answers 500" test "$(curl -s -o /dev/null -w '%{http_code}' $url/None.jsx)" = 500
 echo "$pass passed, $fail failed"
 ((fail == 0))

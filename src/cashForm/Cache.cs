@@ -9,7 +9,7 @@ namespace HttpHandlerJavascript
     {
         private Dictionary<string, string> mCache = new Dictionary<string, string>();
 
-        private static Cache self = null;
+        private static Cache self = new Cache();
 
         private Cache()
         {
@@ -26,18 +26,21 @@ namespace HttpHandlerJavascript
 
         public string GetCache(string name)
         {
-            return mCache[name];
+            lock (mCache) return mCache[name];
         }
 
         public void AddScript(string name, string script)
         {
-            if (!mCache.Keys.Contains(name))
+            lock (mCache)
             {
-                mCache.Add(name, script);
-            }
-            else
-            {
-                mCache[name] += script;
+                if (!mCache.Keys.Contains(name))
+                {
+                    mCache.Add(name, script);
+                }
+                else if (!mCache[name].Contains(script))
+                {
+                    mCache[name] += script;
+                }
             }
         }
     }
